@@ -3,12 +3,10 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Xml.Linq;
 
 namespace Android.App
 {
-    [AttributeUsage(AttributeTargets.Class)]
     public class ActivityAttribute : Attribute
     {
         public string Label { get; set; }
@@ -38,21 +36,17 @@ namespace Android.App
             var name = layouts.First(f => layoutResID.Equals(f.GetValue(null))).Name;
             var file = app.GetManifestResourceNames().Single(n => n.EndsWith("." + name + ".axml"));
             var ids = app.GetType(resource + "+Id");
-            foreach (var element in XDocument.Load(app.GetManifestResourceStream(file)).Descendants())
+            var layout = XDocument.Load(app.GetManifestResourceStream(file));
+            foreach (var id in layout.Descendants().Attributes(android + "id"))
             {
-                var id = (string)element.Attribute(android + "id");
-                if (id == null)
-                {
-                    continue;
-                }
-                var view = element.Name.LocalName switch
+                var view = id.Parent.Name.LocalName switch
                 {
                     "EditText" => new Android.Widget.EditText(),
                     "Button" => new Android.Widget.Button(),
                     "TextView" => new Android.Widget.TextView(),
                     _ => new Android.Views.View(),
                 };
-                view.Id = (int)ids.GetField(id.Substring(id.IndexOf('/') + 1)).GetValue(null);
+                view.Id = (int)ids.GetField(id.Value.Substring(id.Value.IndexOf('/') + 1)).GetValue(null);
                 this.views[view.Id] = view;
             }
         }
