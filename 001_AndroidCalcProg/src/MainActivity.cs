@@ -47,10 +47,10 @@ namespace AndroidCalcProg
 
             // The handlers ignore their sender and event arguments and only pass the operator to
             // calc.
-            plusButton.Click += (e, f) => this.calc('+');
-            minusButton.Click += (e, f) => this.calc('-');
-            multiplyButton.Click += (e, f) => this.calc('*');
-            divideButton.Click += (e, f) => this.calc('/');
+            plusButton.Click += (sender, args) => this.calc('+');
+            minusButton.Click += (sender, args) => this.calc('-');
+            multiplyButton.Click += (sender, args) => this.calc('*');
+            divideButton.Click += (sender, args) => this.calc('/');
         }
 
         private void calc(char operation)
